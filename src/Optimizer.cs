@@ -1,0 +1,39 @@
+using UnityEngine;
+
+public class Optimizer : MonoBehaviour
+{
+	public float dist;
+	public int steps;
+	GameObject[] gos;
+	int x;
+	float d;
+	float dx,dy;
+	void Start ()
+	{
+		gos = GameObject.FindGameObjectsWithTag("treenew");
+		Debug.Log("Optimizers: " + gos.Length);
+		
+	}
+	
+	// Update is called once per frame
+	void Update ()
+	{
+		if (gos == null || gos.Length == 0) return;
+		for (int i = 0; i < steps; i++)
+		{
+			x++;
+			// Wraps round, so each tree is rechecked every few frames.
+			if (x >= gos.Length) x = 0;
+			dx = transform.position.x - gos[x].transform.position.x;
+			dy = transform.position.z - gos[x].transform.position.z;
+			d = dx*dx+dy*dy;
+			// Compares squared ground distance and ignores height, so dist 100 hides trees beyond
+			// 10 units.
+			if (d < dist) {
+				if (!gos[x].activeSelf) gos[x].SetActive(true);
+			}
+			else 
+		{if (gos[x].activeSelf) gos[x].SetActive(false);}
+		}
+	}
+}
