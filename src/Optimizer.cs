@@ -7,7 +7,7 @@ public class Optimizer : MonoBehaviour
 	GameObject[] gos;
 	int x;
 	float d;
-	float dx,dy;
+	float dx,dz;
 	void Start ()
 	{
 		gos = GameObject.FindGameObjectsWithTag("treenew");
@@ -25,8 +25,8 @@ public class Optimizer : MonoBehaviour
 			// Wraps round, so each tree is rechecked every few frames.
 			if (x >= gos.Length) x = 0;
 			dx = transform.position.x - gos[x].transform.position.x;
-			dy = transform.position.z - gos[x].transform.position.z;
-			d = dx*dx+dy*dy;
+			dz = transform.position.z - gos[x].transform.position.z;
+			d = dx*dx+dz*dz;
 			// Compares squared ground distance and ignores height, so dist 100 hides trees beyond
 			// 10 units.
 			if (d < dist) {
