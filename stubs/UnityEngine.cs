@@ -7,7 +7,7 @@ public class Transform { public Vector3 position; }
 public class Object
 {
 	protected static System.Collections.Generic.List<GameObject> scene = new();
-	public static GameObject Instantiate (GameObject original) { var copy = new GameObject { tag = original.tag, activeSelf = original.activeSelf, transform = { position = original.transform.position } }; scene.Add(copy); return copy; }
+	public static void Instantiate (GameObject original) => scene.Add(new GameObject { tag = original.tag, activeSelf = original.activeSelf, transform = { position = original.transform.position } });
 }
 public class GameObject : Object
 {
