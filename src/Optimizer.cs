@@ -5,7 +5,7 @@ public class Optimizer : MonoBehaviour
 	public float dist;
 	public int steps;
 	GameObject[] gos;
-	int x;
+	int index;
 	float d;
 	float dx,dz;
 	void Start ()
@@ -21,19 +21,19 @@ public class Optimizer : MonoBehaviour
 		if (gos == null || gos.Length == 0) return;
 		for (int i = 0; i < steps; i++)
 		{
-			x++;
+			index++;
 			// Wraps round, so each tree is rechecked every few frames.
-			if (x >= gos.Length) x = 0;
-			dx = transform.position.x - gos[x].transform.position.x;
-			dz = transform.position.z - gos[x].transform.position.z;
+			if (index >= gos.Length) index = 0;
+			dx = transform.position.x - gos[index].transform.position.x;
+			dz = transform.position.z - gos[index].transform.position.z;
 			d = dx*dx+dz*dz;
 			// Compares squared ground distance and ignores height, so dist 100 hides trees beyond
 			// 10 units.
 			if (d < dist) {
-				if (!gos[x].activeSelf) gos[x].SetActive(true);
+				if (!gos[index].activeSelf) gos[index].SetActive(true);
 			}
 			else 
-		{if (gos[x].activeSelf) gos[x].SetActive(false);}
+		{if (gos[index].activeSelf) gos[index].SetActive(false);}
 		}
 	}
 }
